@@ -27,14 +27,14 @@ namespace com.norbelio.common.proto.client {
     }
     
     public const int PlayerCardInfoFieldNumber = 1;
-    private pbc::PopsicleList<global::com.norbelio.common.proto.PlayerCardInfo> playerCardInfo_ = new pbc::PopsicleList<global::com.norbelio.common.proto.PlayerCardInfo>();
-    public scg::IList<global::com.norbelio.common.proto.PlayerCardInfo> PlayerCardInfoList {
+    private pbc::PopsicleList<global::com.norbelio.common.proto.client.PlayerCardInfo> playerCardInfo_ = new pbc::PopsicleList<global::com.norbelio.common.proto.client.PlayerCardInfo>();
+    public scg::IList<global::com.norbelio.common.proto.client.PlayerCardInfo> PlayerCardInfoList {
       get { return playerCardInfo_; }
     }
     public int PlayerCardInfoCount {
       get { return playerCardInfo_.Count; }
     }
-    public global::com.norbelio.common.proto.PlayerCardInfo GetPlayerCardInfo(int index) {
+    public global::com.norbelio.common.proto.client.PlayerCardInfo GetPlayerCardInfo(int index) {
       return playerCardInfo_[index];
     }
     
@@ -83,25 +83,25 @@ namespace com.norbelio.common.proto.client {
     }
     
     public const int OwnedCardInfoFieldNumber = 50;
-    private pbc::PopsicleList<global::com.norbelio.common.proto.OwnedCardInfo> ownedCardInfo_ = new pbc::PopsicleList<global::com.norbelio.common.proto.OwnedCardInfo>();
-    public scg::IList<global::com.norbelio.common.proto.OwnedCardInfo> OwnedCardInfoList {
+    private pbc::PopsicleList<global::com.norbelio.common.proto.client.OwnedCardInfo> ownedCardInfo_ = new pbc::PopsicleList<global::com.norbelio.common.proto.client.OwnedCardInfo>();
+    public scg::IList<global::com.norbelio.common.proto.client.OwnedCardInfo> OwnedCardInfoList {
       get { return ownedCardInfo_; }
     }
     public int OwnedCardInfoCount {
       get { return ownedCardInfo_.Count; }
     }
-    public global::com.norbelio.common.proto.OwnedCardInfo GetOwnedCardInfo(int index) {
+    public global::com.norbelio.common.proto.client.OwnedCardInfo GetOwnedCardInfo(int index) {
       return ownedCardInfo_[index];
     }
     
     public const int CardTreasurePropertyFieldNumber = 8;
     private bool hasCardTreasureProperty;
-    private global::com.norbelio.common.proto.PlayerCardTreasureProperty cardTreasureProperty_;
+    private global::com.norbelio.common.proto.client.PlayerCardTreasureProperty cardTreasureProperty_;
     public bool HasCardTreasureProperty {
       get { return hasCardTreasureProperty; }
     }
-    public global::com.norbelio.common.proto.PlayerCardTreasureProperty CardTreasureProperty {
-      get { return cardTreasureProperty_ ?? global::com.norbelio.common.proto.PlayerCardTreasureProperty.DefaultInstance; }
+    public global::com.norbelio.common.proto.client.PlayerCardTreasureProperty CardTreasureProperty {
+      get { return cardTreasureProperty_ ?? global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.DefaultInstance; }
     }
     
     public override bool IsInitialized {
@@ -143,7 +143,7 @@ namespace com.norbelio.common.proto.client {
         if (size != -1) return size;
         
         size = 0;
-        foreach (com.norbelio.common.proto.PlayerCardInfo element in PlayerCardInfoList) {
+        foreach (com.norbelio.common.proto.client.PlayerCardInfo element in PlayerCardInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         {
@@ -168,7 +168,7 @@ namespace com.norbelio.common.proto.client {
         if (hasSyncCouragePoint) {
           size += pb::CodedOutputStream.ComputeMessageSize(10, SyncCouragePoint);
         }
-        foreach (com.norbelio.common.proto.OwnedCardInfo element in OwnedCardInfoList) {
+        foreach (com.norbelio.common.proto.client.OwnedCardInfo element in OwnedCardInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(50, element);
         }
         if (hasCardTreasureProperty) {
@@ -181,7 +181,7 @@ namespace com.norbelio.common.proto.client {
     
     public override int GetHashCode() {
       int hash = GetType().GetHashCode();
-      foreach(global::com.norbelio.common.proto.PlayerCardInfo i in playerCardInfo_)
+      foreach(global::com.norbelio.common.proto.client.PlayerCardInfo i in playerCardInfo_)
         hash ^= i.GetHashCode();
       foreach(string i in monsterDrop_)
         hash ^= i.GetHashCode();
@@ -189,7 +189,7 @@ namespace com.norbelio.common.proto.client {
         hash ^= i.GetHashCode();
       if (hasSyncHeart) hash ^= syncHeart_.GetHashCode();
       if (hasSyncCouragePoint) hash ^= syncCouragePoint_.GetHashCode();
-      foreach(global::com.norbelio.common.proto.OwnedCardInfo i in ownedCardInfo_)
+      foreach(global::com.norbelio.common.proto.client.OwnedCardInfo i in ownedCardInfo_)
         hash ^= i.GetHashCode();
       if (hasCardTreasureProperty) hash ^= cardTreasureProperty_.GetHashCode();
       return hash;
@@ -388,7 +388,7 @@ namespace com.norbelio.common.proto.client {
             break;
           }
           case 10: {
-            input.ReadMessageArray(tag, field_name, result.playerCardInfo_, global::com.norbelio.common.proto.PlayerCardInfo.DefaultInstance, extensionRegistry);
+            input.ReadMessageArray(tag, field_name, result.playerCardInfo_, global::com.norbelio.common.proto.client.PlayerCardInfo.DefaultInstance, extensionRegistry);
             break;
           }
           case 18: {
@@ -400,7 +400,7 @@ namespace com.norbelio.common.proto.client {
             break;
           }
           case 66: {
-            global::com.norbelio.common.proto.PlayerCardTreasureProperty.Builder subBuilder = global::com.norbelio.common.proto.PlayerCardTreasureProperty.CreateBuilder();
+            global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.Builder subBuilder = global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.CreateBuilder();
             if (result.hasCardTreasureProperty) {
               subBuilder.MergeFrom(CardTreasureProperty);
             }
@@ -427,7 +427,7 @@ namespace com.norbelio.common.proto.client {
             break;
           }
           case 402: {
-            input.ReadMessageArray(tag, field_name, result.ownedCardInfo_, global::com.norbelio.common.proto.OwnedCardInfo.DefaultInstance, extensionRegistry);
+            input.ReadMessageArray(tag, field_name, result.ownedCardInfo_, global::com.norbelio.common.proto.client.OwnedCardInfo.DefaultInstance, extensionRegistry);
             break;
           }
         }
@@ -437,40 +437,40 @@ namespace com.norbelio.common.proto.client {
       }
       
       
-      public pbc::IPopsicleList<global::com.norbelio.common.proto.PlayerCardInfo> PlayerCardInfoList {
+      public pbc::IPopsicleList<global::com.norbelio.common.proto.client.PlayerCardInfo> PlayerCardInfoList {
         get { return PrepareBuilder().playerCardInfo_; }
       }
       public int PlayerCardInfoCount {
         get { return result.PlayerCardInfoCount; }
       }
-      public global::com.norbelio.common.proto.PlayerCardInfo GetPlayerCardInfo(int index) {
+      public global::com.norbelio.common.proto.client.PlayerCardInfo GetPlayerCardInfo(int index) {
         return result.GetPlayerCardInfo(index);
       }
-      public Builder SetPlayerCardInfo(int index, global::com.norbelio.common.proto.PlayerCardInfo value) {
+      public Builder SetPlayerCardInfo(int index, global::com.norbelio.common.proto.client.PlayerCardInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.playerCardInfo_[index] = value;
         return this;
       }
-      public Builder SetPlayerCardInfo(int index, global::com.norbelio.common.proto.PlayerCardInfo.Builder builderForValue) {
+      public Builder SetPlayerCardInfo(int index, global::com.norbelio.common.proto.client.PlayerCardInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.playerCardInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddPlayerCardInfo(global::com.norbelio.common.proto.PlayerCardInfo value) {
+      public Builder AddPlayerCardInfo(global::com.norbelio.common.proto.client.PlayerCardInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.playerCardInfo_.Add(value);
         return this;
       }
-      public Builder AddPlayerCardInfo(global::com.norbelio.common.proto.PlayerCardInfo.Builder builderForValue) {
+      public Builder AddPlayerCardInfo(global::com.norbelio.common.proto.client.PlayerCardInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.playerCardInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangePlayerCardInfo(scg::IEnumerable<global::com.norbelio.common.proto.PlayerCardInfo> values) {
+      public Builder AddRangePlayerCardInfo(scg::IEnumerable<global::com.norbelio.common.proto.client.PlayerCardInfo> values) {
         PrepareBuilder();
         result.playerCardInfo_.Add(values);
         return this;
@@ -625,40 +625,40 @@ namespace com.norbelio.common.proto.client {
         return this;
       }
       
-      public pbc::IPopsicleList<global::com.norbelio.common.proto.OwnedCardInfo> OwnedCardInfoList {
+      public pbc::IPopsicleList<global::com.norbelio.common.proto.client.OwnedCardInfo> OwnedCardInfoList {
         get { return PrepareBuilder().ownedCardInfo_; }
       }
       public int OwnedCardInfoCount {
         get { return result.OwnedCardInfoCount; }
       }
-      public global::com.norbelio.common.proto.OwnedCardInfo GetOwnedCardInfo(int index) {
+      public global::com.norbelio.common.proto.client.OwnedCardInfo GetOwnedCardInfo(int index) {
         return result.GetOwnedCardInfo(index);
       }
-      public Builder SetOwnedCardInfo(int index, global::com.norbelio.common.proto.OwnedCardInfo value) {
+      public Builder SetOwnedCardInfo(int index, global::com.norbelio.common.proto.client.OwnedCardInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ownedCardInfo_[index] = value;
         return this;
       }
-      public Builder SetOwnedCardInfo(int index, global::com.norbelio.common.proto.OwnedCardInfo.Builder builderForValue) {
+      public Builder SetOwnedCardInfo(int index, global::com.norbelio.common.proto.client.OwnedCardInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ownedCardInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddOwnedCardInfo(global::com.norbelio.common.proto.OwnedCardInfo value) {
+      public Builder AddOwnedCardInfo(global::com.norbelio.common.proto.client.OwnedCardInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.ownedCardInfo_.Add(value);
         return this;
       }
-      public Builder AddOwnedCardInfo(global::com.norbelio.common.proto.OwnedCardInfo.Builder builderForValue) {
+      public Builder AddOwnedCardInfo(global::com.norbelio.common.proto.client.OwnedCardInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.ownedCardInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeOwnedCardInfo(scg::IEnumerable<global::com.norbelio.common.proto.OwnedCardInfo> values) {
+      public Builder AddRangeOwnedCardInfo(scg::IEnumerable<global::com.norbelio.common.proto.client.OwnedCardInfo> values) {
         PrepareBuilder();
         result.ownedCardInfo_.Add(values);
         return this;
@@ -672,30 +672,30 @@ namespace com.norbelio.common.proto.client {
       public bool HasCardTreasureProperty {
         get { return result.hasCardTreasureProperty; }
       }
-      public global::com.norbelio.common.proto.PlayerCardTreasureProperty CardTreasureProperty {
+      public global::com.norbelio.common.proto.client.PlayerCardTreasureProperty CardTreasureProperty {
         get { return result.CardTreasureProperty; }
         set { SetCardTreasureProperty(value); }
       }
-      public Builder SetCardTreasureProperty(global::com.norbelio.common.proto.PlayerCardTreasureProperty value) {
+      public Builder SetCardTreasureProperty(global::com.norbelio.common.proto.client.PlayerCardTreasureProperty value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasCardTreasureProperty = true;
         result.cardTreasureProperty_ = value;
         return this;
       }
-      public Builder SetCardTreasureProperty(global::com.norbelio.common.proto.PlayerCardTreasureProperty.Builder builderForValue) {
+      public Builder SetCardTreasureProperty(global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasCardTreasureProperty = true;
         result.cardTreasureProperty_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeCardTreasureProperty(global::com.norbelio.common.proto.PlayerCardTreasureProperty value) {
+      public Builder MergeCardTreasureProperty(global::com.norbelio.common.proto.client.PlayerCardTreasureProperty value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasCardTreasureProperty &&
-            result.cardTreasureProperty_ != global::com.norbelio.common.proto.PlayerCardTreasureProperty.DefaultInstance) {
-            result.cardTreasureProperty_ = global::com.norbelio.common.proto.PlayerCardTreasureProperty.CreateBuilder(result.cardTreasureProperty_).MergeFrom(value).BuildPartial();
+            result.cardTreasureProperty_ != global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.DefaultInstance) {
+            result.cardTreasureProperty_ = global::com.norbelio.common.proto.client.PlayerCardTreasureProperty.CreateBuilder(result.cardTreasureProperty_).MergeFrom(value).BuildPartial();
         } else {
           result.cardTreasureProperty_ = value;
         }

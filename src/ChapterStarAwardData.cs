@@ -322,7 +322,7 @@ namespace com.norbelio.common.proto.client {
               string name = null;
               // A name arrives only from name-based readers; binary input gives just the raw
               // number.
-              if (input.ReadEnum(ref rawValue, out name)) {
+              if (input.ReadEnum(ref rawValue, ref name)) {
                 try {
                 if (name != null) {
                   // Enum.Parse throws on an unknown name; the catch below then leaves the field

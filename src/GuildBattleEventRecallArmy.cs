@@ -481,7 +481,7 @@ namespace com.norbelio.common.proto.client {
     static GuildBattleEventRecallArmy() {
       // Touching the file descriptor forces the descriptor class's static setup to run before this
       // message type is used.
-      object.ReferenceEquals(global::com.norbelio.common.proto.ClientProtocol.Descriptor, null);
+      object.ReferenceEquals(global::com.norbelio.common.proto.client.ClientProtocol.Descriptor, null);
     }
   }
   

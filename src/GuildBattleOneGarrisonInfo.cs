@@ -19,7 +19,7 @@ namespace com.norbelio.common.proto.client {
 
     public const int UserInfoFieldNumber = 1;
     private bool hasUserInfo;
-    private global::com.norbelio.common.proto.UniqueUserInfo userInfo_;
+    private global::com.norbelio.common.proto.client.UniqueUserInfo userInfo_;
 
     public const int ArmyInfoFieldNumber = 2;
     private bool hasArmyInfo;
@@ -52,10 +52,10 @@ namespace com.norbelio.common.proto.client {
     public bool HasUserInfo {
       get { return hasUserInfo; }
     }
-    public global::com.norbelio.common.proto.UniqueUserInfo UserInfo {
+    public global::com.norbelio.common.proto.client.UniqueUserInfo UserInfo {
       // Never null: an absent user info reads as the default instance, and HasUserInfo tells the
       // two apart.
-      get { return userInfo_ ?? global::com.norbelio.common.proto.UniqueUserInfo.DefaultInstance; }
+      get { return userInfo_ ?? global::com.norbelio.common.proto.client.UniqueUserInfo.DefaultInstance; }
     }
 
     public bool HasArmyInfo {
@@ -321,7 +321,7 @@ namespace com.norbelio.common.proto.client {
               break;
             }
             case 10: {
-              global::com.norbelio.common.proto.UniqueUserInfo.Builder subBuilder = global::com.norbelio.common.proto.UniqueUserInfo.CreateBuilder();
+              global::com.norbelio.common.proto.client.UniqueUserInfo.Builder subBuilder = global::com.norbelio.common.proto.client.UniqueUserInfo.CreateBuilder();
               // If field 1 appears more than once, each later occurrence is merged into the user
               // info already read instead of replacing it.
               if (result.hasUserInfo) {
@@ -359,18 +359,18 @@ namespace com.norbelio.common.proto.client {
       public bool HasUserInfo {
         get { return result.hasUserInfo; }
       }
-      public global::com.norbelio.common.proto.UniqueUserInfo UserInfo {
+      public global::com.norbelio.common.proto.client.UniqueUserInfo UserInfo {
         get { return result.UserInfo; }
         set { SetUserInfo(value); }
       }
-      public Builder SetUserInfo(global::com.norbelio.common.proto.UniqueUserInfo value) {
+      public Builder SetUserInfo(global::com.norbelio.common.proto.client.UniqueUserInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasUserInfo = true;
         result.userInfo_ = value;
         return this;
       }
-      public Builder SetUserInfo(global::com.norbelio.common.proto.UniqueUserInfo.Builder builderForValue) {
+      public Builder SetUserInfo(global::com.norbelio.common.proto.client.UniqueUserInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasUserInfo = true;
@@ -378,14 +378,14 @@ namespace com.norbelio.common.proto.client {
         result.userInfo_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeUserInfo(global::com.norbelio.common.proto.UniqueUserInfo value) {
+      public Builder MergeUserInfo(global::com.norbelio.common.proto.client.UniqueUserInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // An existing non-default value is merged field by field with the new one. Otherwise the
         // new value replaces it.
         if (result.hasUserInfo &&
-            result.userInfo_ != global::com.norbelio.common.proto.UniqueUserInfo.DefaultInstance) {
-          result.userInfo_ = global::com.norbelio.common.proto.UniqueUserInfo.CreateBuilder(result.userInfo_).MergeFrom(value).BuildPartial();
+            result.userInfo_ != global::com.norbelio.common.proto.client.UniqueUserInfo.DefaultInstance) {
+          result.userInfo_ = global::com.norbelio.common.proto.client.UniqueUserInfo.CreateBuilder(result.userInfo_).MergeFrom(value).BuildPartial();
         } else {
           result.userInfo_ = value;
         }

@@ -58,7 +58,7 @@ namespace com.norbelio.common.proto.client {
     /// this type is used.
     /// </summary>
     static QualityUpResponse() {
-      object.ReferenceEquals(global::ClientProtocol.Descriptor, null);
+      object.ReferenceEquals(global::com.norbelio.common.proto.client.ClientProtocol.Descriptor, null);
     }
     
     public bool HasOwnedCardInfo {

@@ -418,7 +418,7 @@ namespace com.norbelio.common.proto.client {
               string unknown = null;
               // ReadEnum gives either a numeric value, or a name in unknown when the input is
               // text-style.
-              if (input.ReadEnum(ref enumValue, out unknown)) {
+              if (input.ReadEnum(ref enumValue, ref unknown)) {
                 try {
                   // Enum.Parse throws on a name CommonAwardType does not define. The empty catch
                   // then leaves Type and its has-flag as they were, and the field is dropped

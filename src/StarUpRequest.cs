@@ -43,7 +43,7 @@ namespace com.norbelio.common.proto.client {
     /// protocol.
     /// </summary>
     static StarUpRequest() {
-      object.ReferenceEquals(global::ClientProtocol.Descriptor, null);
+      object.ReferenceEquals(global::com.norbelio.common.proto.client.ClientProtocol.Descriptor, null);
     }
     
     public bool HasPlayerActorId {

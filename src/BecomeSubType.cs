@@ -1,0 +1,7 @@
+namespace com.norbelio.common.proto.client {
+
+  public enum BecomeSubType {
+
+    EMEGENT = 0
+  }
+}

@@ -1,0 +1,7 @@
+namespace com.norbelio.common.proto.client {
+
+  public enum ChapterStarAwardType {
+
+    NONE_GRADE = 0
+  }
+}

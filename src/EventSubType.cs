@@ -1,0 +1,7 @@
+namespace com.norbelio.common.proto.client {
+
+  public enum EventSubType {
+
+    EventSubType_DAY_PURCHASE = 0
+  }
+}

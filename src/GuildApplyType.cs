@@ -1,0 +1,7 @@
+namespace com.norbelio.common.proto.client {
+
+  public enum GuildApplyType {
+
+    FORBIDDEN_JOIN = 0
+  }
+}

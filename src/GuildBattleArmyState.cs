@@ -1,0 +1,7 @@
+namespace com.norbelio.common.proto.client {
+
+  public enum GuildBattleArmyState {
+
+    DEATH = 0
+  }
+}

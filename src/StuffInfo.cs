@@ -1,0 +1,251 @@
+using pb = global::Google.ProtocolBuffers;
+
+namespace com.norbelio.common.proto.client {
+
+  /// <summary>
+  /// No field of this message is known to the client: an embedded one is parsed by skipping what
+  /// it holds, and is written empty. Every instance serialises to zero bytes and equals every other
+  /// instance.
+  /// </summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+  public sealed class StuffInfo : pb::GeneratedMessageLite<StuffInfo, StuffInfo.Builder> {
+    private StuffInfo() {
+    }
+    
+    private static readonly StuffInfo defaultInstance = new StuffInfo().MakeReadOnly();
+    /// <summary>
+    /// Empty, so the name lookup during parsing never matches and every named field is skipped.
+    /// </summary>
+    private static readonly string[] _stuffInfoFieldNames = new string[] {  };
+    private static readonly uint[] _stuffInfoFieldTags = new uint[] {  };
+    
+    /// <summary>
+    /// Forces ClientProtocol's static initialisation before this message is used.
+    /// </summary>
+    static StuffInfo() {
+      object.ReferenceEquals(global::com.norbelio.common.proto.client.ClientProtocol.Descriptor, null);
+    }
+    
+    public static StuffInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override StuffInfo DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override StuffInfo ThisMessage {
+      get { return this; }
+    }
+    
+    
+    public override bool IsInitialized {
+      get {
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _stuffInfoFieldNames;
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        
+        // With no fields the size is always 0.
+        size = 0;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+    
+    /// <summary>
+    /// Depends only on the type, because all instances are equal.
+    /// </summary>
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      return hash;
+    }
+    
+    /// <summary>
+    /// Any non-null StuffInfo is equal, since there is no field to compare.
+    /// </summary>
+    public override bool Equals(object obj) {
+      StuffInfo other = obj as StuffInfo;
+      if (other == null) return false;
+      return true;
+    }
+    
+    public static StuffInfo ParseFrom(pb::ByteString data) {
+      return CreateBuilder().MergeFrom(data).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(byte[] data) {
+      return CreateBuilder().MergeFrom(data).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    public static StuffInfo ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static StuffInfo ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(pb::ICodedInputStream input) {
+      return CreateBuilder().MergeFrom(input).BuildParsed();
+    }
+    public static StuffInfo ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+    }
+    private StuffInfo MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(StuffInfo prototype) {
+      return new Builder(prototype);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<StuffInfo, Builder> {
+      
+      private bool resultIsReadOnly;
+      private StuffInfo result;
+      
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(StuffInfo cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      
+      /// <summary>
+      /// Copy-on-write: the first write replaces a shared result with a private copy, although there
+      /// is no field to write.
+      /// </summary>
+      private StuffInfo PrepareBuilder() {
+        if (resultIsReadOnly) {
+          StuffInfo original = result;
+          result = new StuffInfo();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override StuffInfo MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override StuffInfo DefaultInstanceForType {
+        get { return global::com.norbelio.common.proto.client.StuffInfo.DefaultInstance; }
+      }
+      
+      public override StuffInfo BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is StuffInfo) {
+          return MergeFrom((StuffInfo) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(StuffInfo other) {
+        // Merging can never add data to this message. Non-default sources still go through
+        // PrepareBuilder, which only creates a private empty copy.
+        if (other == global::com.norbelio.common.proto.client.StuffInfo.DefaultInstance) return this;
+        PrepareBuilder();
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      /// <summary>
+      /// Every field in the input is unknown to this message, so the loop skips each one until the
+      /// stream or the enclosing group ends. A tag of 0 still throws.
+      /// </summary>
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_stuffInfoFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _stuffInfoFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+          }
+        }
+        
+        
+        return this;
+      }
+    }
+  }
+}
