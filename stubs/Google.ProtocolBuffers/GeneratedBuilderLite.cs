@@ -61,6 +61,7 @@ namespace Google.ProtocolBuffers {
     /// <summary>Reads a varint length, then exactly that many bytes, leaving the rest of the stream unread.</summary>
     public TBuilder MergeDelimitedFrom(Stream input, ExtensionRegistry extensionRegistry) {
       int length = CodedInputStream.ReadRawVarint32(input);
+      if (length < 0) throw InvalidProtocolBufferException.NegativeSize();
       byte[] data = new byte[length];
       if (input.ReadAtLeast(data, length, false) != length) {
         throw InvalidProtocolBufferException.TruncatedMessage();
