@@ -58,6 +58,7 @@ namespace ClientProtocol.Tests {
       Assert.Throws<ArgumentNullException>(() => MailContent.CreateBuilder().SetTitle(null));
       Assert.Throws<ArgumentNullException>(() => MailContent.CreateBuilder().SetMailAttachment((MailAttachment) null));
       Assert.Throws<ArgumentNullException>(() => MailAttachment.CreateBuilder().AddMailAttachmentItem((MailAttachmentItem) null));
+      Assert.Throws<ArgumentNullException>(() => MailAttachment.CreateBuilder().AddRangeMailAttachmentItem(new MailAttachmentItem[] { null }));
     }
 
     [Fact]

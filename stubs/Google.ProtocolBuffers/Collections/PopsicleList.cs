@@ -27,9 +27,14 @@ namespace Google.ProtocolBuffers.Collections {
       if (readOnly) throw new NotSupportedException("List is read-only");
     }
 
+    /// <summary>Refuses a null sequence or a null element, leaving the list as it was.</summary>
     public void Add(IEnumerable<T> collection) {
       ValidateModification();
-      items.AddRange(collection);
+      List<T> added = new List<T>(collection);
+      foreach (T item in added) {
+        ThrowHelper.ThrowIfNull(item, "collection");
+      }
+      items.AddRange(added);
     }
 
     public void Add(T item) {
